@@ -1021,48 +1021,56 @@ namespace BelteMex
             this.allToolStripMenuItem1.Name = "allToolStripMenuItem1";
             this.allToolStripMenuItem1.Size = new System.Drawing.Size(155, 26);
             this.allToolStripMenuItem1.Text = "All";
+            this.allToolStripMenuItem1.Click += new System.EventHandler(this.allToolStripMenuItem1_Click);
             // 
             // aliveToolStripMenuItem6
             // 
             this.aliveToolStripMenuItem6.Name = "aliveToolStripMenuItem6";
             this.aliveToolStripMenuItem6.Size = new System.Drawing.Size(155, 26);
             this.aliveToolStripMenuItem6.Text = "Alive";
+            this.aliveToolStripMenuItem6.Click += new System.EventHandler(this.aliveToolStripMenuItem6_Click);
             // 
             // deadToolStripMenuItem4
             // 
             this.deadToolStripMenuItem4.Name = "deadToolStripMenuItem4";
             this.deadToolStripMenuItem4.Size = new System.Drawing.Size(155, 26);
             this.deadToolStripMenuItem4.Text = "Dead";
+            this.deadToolStripMenuItem4.Click += new System.EventHandler(this.deadToolStripMenuItem4_Click);
             // 
             // timeoutsToolStripMenuItem4
             // 
             this.timeoutsToolStripMenuItem4.Name = "timeoutsToolStripMenuItem4";
             this.timeoutsToolStripMenuItem4.Size = new System.Drawing.Size(155, 26);
             this.timeoutsToolStripMenuItem4.Text = "Timeouts";
+            this.timeoutsToolStripMenuItem4.Click += new System.EventHandler(this.timeoutsToolStripMenuItem4_Click);
             // 
             // xXCodesToolStripMenuItem16
             // 
             this.xXCodesToolStripMenuItem16.Name = "xXCodesToolStripMenuItem16";
             this.xXCodesToolStripMenuItem16.Size = new System.Drawing.Size(155, 26);
             this.xXCodesToolStripMenuItem16.Text = "2XX Codes";
+            this.xXCodesToolStripMenuItem16.Click += new System.EventHandler(this.xXCodesToolStripMenuItem16_Click);
             // 
             // xXCodesToolStripMenuItem17
             // 
             this.xXCodesToolStripMenuItem17.Name = "xXCodesToolStripMenuItem17";
             this.xXCodesToolStripMenuItem17.Size = new System.Drawing.Size(155, 26);
             this.xXCodesToolStripMenuItem17.Text = "3XX Codes";
+            this.xXCodesToolStripMenuItem17.Click += new System.EventHandler(this.xXCodesToolStripMenuItem17_Click);
             // 
             // xXCodesToolStripMenuItem18
             // 
             this.xXCodesToolStripMenuItem18.Name = "xXCodesToolStripMenuItem18";
             this.xXCodesToolStripMenuItem18.Size = new System.Drawing.Size(155, 26);
             this.xXCodesToolStripMenuItem18.Text = "4XX Codes";
+            this.xXCodesToolStripMenuItem18.Click += new System.EventHandler(this.xXCodesToolStripMenuItem18_Click);
             // 
             // xXCodesToolStripMenuItem19
             // 
             this.xXCodesToolStripMenuItem19.Name = "xXCodesToolStripMenuItem19";
             this.xXCodesToolStripMenuItem19.Size = new System.Drawing.Size(155, 26);
             this.xXCodesToolStripMenuItem19.Text = "5XX Codes";
+            this.xXCodesToolStripMenuItem19.Click += new System.EventHandler(this.xXCodesToolStripMenuItem19_Click);
             // 
             // pasteToolStripMenuItem
             // 
@@ -1120,6 +1128,7 @@ namespace BelteMex
             this.fromFileToolStripMenuItem.Name = "fromFileToolStripMenuItem";
             this.fromFileToolStripMenuItem.Size = new System.Drawing.Size(235, 26);
             this.fromFileToolStripMenuItem.Text = "From File";
+            this.fromFileToolStripMenuItem.Click += new System.EventHandler(this.fromFileToolStripMenuItem1_Click);
             // 
             // fromURLToolStripMenuItem
             // 

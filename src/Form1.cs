@@ -58,6 +58,7 @@ namespace BelteMex
             // whole drag.
             this.DragOver += new DragEventHandler(Form1_DragEnter);
             this.DragDrop += new DragEventHandler(Form1_DragDrop);
+            this.DragLeave += new EventHandler(Form1_DragLeave);
 
             // Tooltip delays are in milliseconds.
             ToolTip t = new ToolTip();
@@ -89,7 +90,7 @@ namespace BelteMex
             }
         }
 
-        private void Form1_DragLeave(object sender, DragEventArgs e)
+        private void Form1_DragLeave(object sender, EventArgs e)
         {
             panelDrop.BackColor = SystemColors.Control;
         }
@@ -398,6 +399,10 @@ namespace BelteMex
                         status[0] = ex.Status.ToString();
                     }
                 }
+                // Closing the response frees its connection. Left open, it holds one of the few
+                // connections allowed to a host, and later requests to that host time out.
+                if (response != null)
+                    response.Close();
                 return "OK";
             });
             return status;
@@ -1455,7 +1460,12 @@ namespace BelteMex
 
         private void allToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            if (MessageBox.Show("Are you sure you want to remove all links?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            {
+                return;
+            }
+            dataGridViewUrls.Rows.Clear();
+            UpdateTotals();
         }
 
         /// <summary>
@@ -1761,7 +1771,141 @@ namespace BelteMex
 
         private void selectedToolStripMenuItem4_Click(object sender, EventArgs e)
         {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.SelectedRows)
+            {
+                if (links != "")
+                    links += Environment.NewLine;
+                links += r.Cells["URL"].Value.ToString();
+            }
+            // Clipboard.SetText refuses an empty string, so nothing is copied when no row matches.
+            if (links != "")
+                Clipboard.SetText(links);
+        }
 
+        private void allToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (links != "")
+                    links += Environment.NewLine;
+                links += r.Cells["URL"].Value.ToString();
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void aliveToolStripMenuItem6_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["Alive"].Value.ToString() == "YES")
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void deadToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["Alive"].Value.ToString() == "NO")
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void timeoutsToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["StatusCode"].Value.ToString() == "Timeout")
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void xXCodesToolStripMenuItem16_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["StatusCode"].Value.ToString().StartsWith("2"))
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void xXCodesToolStripMenuItem17_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["StatusCode"].Value.ToString().StartsWith("3"))
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void xXCodesToolStripMenuItem18_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["StatusCode"].Value.ToString().StartsWith("4"))
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
+        }
+
+        private void xXCodesToolStripMenuItem19_Click(object sender, EventArgs e)
+        {
+            var links = "";
+            foreach (DataGridViewRow r in dataGridViewUrls.Rows)
+            {
+                if (r.Cells["StatusCode"].Value.ToString().StartsWith("5"))
+                {
+                    if (links != "")
+                        links += Environment.NewLine;
+                    links += r.Cells["URL"].Value.ToString();
+                }
+            }
+            if (links != "")
+                Clipboard.SetText(links);
         }
 
         /// <summary>

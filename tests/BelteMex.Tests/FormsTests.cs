@@ -34,11 +34,7 @@ namespace BelteMex.Tests
             Ui.Run(f =>
             {
                 var typed = "";
-                var answers = Ui.Answer(DialogResult.OK, d =>
-                {
-                    d.Controls["urlsTxt"].Text = typed;
-                    ((Button)d.AcceptButton).PerformClick();
-                });
+                var answers = Ui.Answer(DialogResult.OK, d => Ui.Type(d, typed));
                 Ui.Click(f, "addURLsToolStripMenuItem_Click");
                 Assert.Equal(new[] { "No URLs to import" }, answers.Boxes);
 
@@ -58,11 +54,7 @@ namespace BelteMex.Tests
                 Ui.Run(f =>
                 {
                     var address = server.Root + "page";
-                    var answers = Ui.Answer(DialogResult.OK, d =>
-                    {
-                        d.Controls["urlTxt"].Text = address;
-                        ((Button)d.AcceptButton).PerformClick();
-                    });
+                    var answers = Ui.Answer(DialogResult.OK, d => Ui.Type(d, address));
                     Ui.Click(f, "importFromURLToolStripMenuItem_Click");
                     Ui.WaitFor(() => answers.Boxes.Count == 1);
                     Assert.Equal("Imported 1 URLs", answers.Boxes[0]);

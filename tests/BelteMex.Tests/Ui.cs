@@ -73,6 +73,12 @@ namespace BelteMex.Tests
             typeof(Form1).GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>Raises a control's event (OnDragEnter, ...) as the window does, through its handlers.</summary>
+        public static void Raise(Control control, string on, EventArgs e)
+        {
+            control.GetType().GetMethod(on, Private).Invoke(control, new object[] { e });
+        }
+
         public static T Field<T>(Form1 form, string name)
         {
             return (T)typeof(Form1).GetField(name, Private).GetValue(form);
@@ -138,6 +144,22 @@ namespace BelteMex.Tests
             };
             timer.Start();
             return answers;
+        }
+
+        /// <summary>
+        /// Types text into the dialog's empty box (a text box, or the file name of Mono's file
+        /// dialogs) and presses its accept button, or with null presses Cancel.
+        /// </summary>
+        public static void Type(Form dialog, string text)
+        {
+            if (text == null)
+            {
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                return;
+            }
+            dialog.Controls.Cast<Control>()
+                .First(c => (c is TextBox || c.GetType() == typeof(ComboBox)) && c.Text == "").Text = text;
+            ((Button)dialog.AcceptButton).PerformClick();
         }
 
         /// <summary>Pumps the message loop until done() holds, as the program's own loop would.</summary>
