@@ -901,7 +901,7 @@ namespace BelteMex
             }
             
             // extract from page
-            Regex urlRx = new Regex(@"(ht|f)tp(s?)\:\/\/[0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*(:(0-9)*)*(\/?)([a-zA-Z0-9\-\.\?\,\'\/\\\+&%\$#_]*)?", RegexOptions.IgnoreCase);
+            Regex urlRx = new Regex(@"(ht|f)tp(s?)\:\/\/[0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*(:(0-9)*)*(\/?)([a-zA-Z0-9\-\.\?\,\'\/\\\+&%\$#_=]*)?", RegexOptions.IgnoreCase);
 
             MatchCollection matches = urlRx.Matches(page);
             // create empty list

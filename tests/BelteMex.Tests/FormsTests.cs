@@ -50,7 +50,7 @@ namespace BelteMex.Tests
         {
             using (var server = new TestServer())
             {
-                server.Page = "<a href=\"" + server.Root + "ok\">a</a> <a href=\"/relative\">b</a> ftp://files.example/f";
+                server.Page = "<a href=\"" + server.Root + "ok?from=page\">a</a> <a href=\"/relative\">b</a> ftp://files.example/f";
                 Ui.Run(f =>
                 {
                     var address = server.Root + "page";
@@ -58,7 +58,7 @@ namespace BelteMex.Tests
                     Ui.Click(f, "importFromURLToolStripMenuItem_Click");
                     Ui.WaitFor(() => answers.Boxes.Count == 1);
                     Assert.Equal("Imported 1 URLs", answers.Boxes[0]);
-                    Assert.Equal(new[] { server.Root + "ok" }, Ui.Urls(f));
+                    Assert.Equal(new[] { server.Root + "ok?from=page" }, Ui.Urls(f));
 
                     address = "http://127.0.0.1:1/";
                     Ui.Click(f, "importFromURLToolStripMenuItem_Click");
