@@ -354,7 +354,7 @@ namespace BelteMex
             // The blocking GetResponse runs on a pool thread so the form keeps painting during
             // each request. The lambda fills the captured status array, which is complete once the
             // await returns.
-            var result = await Task.Run(() =>
+            await Task.Run(() =>
             {
                 HttpWebResponse response = null;
                 try
@@ -403,7 +403,6 @@ namespace BelteMex
                 // connections allowed to a host, and later requests to that host time out.
                 if (response != null)
                     response.Close();
-                return "OK";
             });
             return status;
         }
